@@ -1,0 +1,77 @@
+// Stand-in for the sound library that the preview plays its audio through. It makes no sound and
+// talks to no device: it opens the file it is given, keeps the volume set on each stream it made,
+// and prints one line to standard output for each stream it plays.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+
+namespace Un4seen.Bass
+{
+    public enum BASSInit
+    {
+        BASS_DEVICE_CPSPEAKERS
+    }
+
+    public enum BASSFlag
+    {
+        BASS_DEFAULT
+    }
+
+    public enum BASSAttribute
+    {
+        BASS_ATTRIB_VOL
+    }
+
+    public static class Bass
+    {
+        private static readonly Dictionary<int, string> files = new Dictionary<int, string>();
+        private static readonly Dictionary<int, float> volumes = new Dictionary<int, float>();
+
+        public static bool BASS_Init(int device, int freq, BASSInit flags, IntPtr win, object clsid)
+        {
+            return true;
+        }
+
+        /// <summary>Gives a new non-zero handle when the file can be opened, else 0.</summary>
+        public static int BASS_StreamCreateFile(string file, long offset, long length, BASSFlag flags)
+        {
+            try
+            {
+                File.OpenRead(file).Dispose();
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+
+            lock (files)
+            {
+                int handle = files.Count + 1;
+                files[handle] = file;
+                volumes[handle] = 1f;
+                return handle;
+            }
+        }
+
+        public static bool BASS_ChannelSetAttribute(int handle, BASSAttribute attrib, float value)
+        {
+            lock (files)
+            {
+                if (!files.ContainsKey(handle)) return false;
+                volumes[handle] = value;
+                return true;
+            }
+        }
+
+        public static bool BASS_ChannelPlay(int handle, bool restart)
+        {
+            lock (files)
+            {
+                if (!files.ContainsKey(handle)) return false;
+                Console.WriteLine("BASS_ChannelPlay: " + files[handle] + " at volume " + volumes[handle].ToString(CultureInfo.InvariantCulture));
+                return true;
+            }
+        }
+    }
+}
