@@ -136,6 +136,14 @@ public partial class Form3 : Form
 		return result;
 	}
 
+	// The server's size of the file, from the Content-Length of a HEAD request.
+	public long GetFileSize(string url)
+	{
+		var request = WebRequest.Create(url);
+		request.Method = "HEAD";
+		using (var response = request.GetResponse()) return response.ContentLength;
+	}
+
 	public void ContinueDownload()
 	{
 		if (queue.Count > 0)
