@@ -23,7 +23,7 @@ namespace ProMod
         private void Form1_Load(object sender, EventArgs e)
         {
             Directory.CreateDirectory(appData + "\\ProMod\\preview");
-            File.Copy(Path.Combine(Application.StartupPath, currentLanguage + ".xml"),
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, currentLanguage + ".xml"),
                 appData + "\\ProMod\\" + currentLanguage + ".xml", true);
 
             // The preview server can be pointed elsewhere, at a local one for instance.
