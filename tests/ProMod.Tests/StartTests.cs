@@ -15,11 +15,12 @@ namespace ProMod.Tests
         private static readonly string wargaming =
             Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Wargaming.net\";
         private readonly List<string> launcherFiles = new List<string>();
+        private bool registered;
 
         public override void Dispose()
         {
             launcherFiles.ForEach(File.Delete);
-            Registry.ClassesRoot.DeleteSubKeyTree(".wotreplay", false);
+            if (registered) Registry.ClassesRoot.DeleteSubKeyTree(".wotreplay", false);
             base.Dispose();
         }
 
@@ -36,8 +37,9 @@ namespace ProMod.Tests
             File.WriteAllText(wargaming + type + @"\data\wgc_path.dat", folder);
         }
 
-        private static void RegisterReplay(string icon)
+        private void RegisterReplay(string icon)
         {
+            registered = true;
             using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(@".wotreplay\DefaultIcon"))
                 key.SetValue("", icon);
         }
