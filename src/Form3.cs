@@ -45,6 +45,9 @@ public partial class Form3 : Form
 		// loaded.
 		previewWC.DownloadFileCompleted -= OnDownloadCompleted;
 		previewWC.DownloadFileCompleted += OnDownloadCompleted;
+		// A download still running for an earlier preview is cancelled and its queued files dropped.
+		queue.Clear();
+		previewWC.CancelAsync();
 		// The statics are reset so flags and paths from an earlier preview do not carry over.
 		previewImageFile = null;
 		previewAudioFile = null;
@@ -61,7 +64,7 @@ public partial class Form3 : Form
 				// range.
 				int x = checked((int)GetFileSize(previewURL + image));
 				int y = checked((int)FileSystem.FileLen(Form1.appData + "\\ProMod\\preview\\" + image));
-				if (x == y) pictureboxPreview.Image = new Bitmap(previewImageFile);
+				if (x == y) pictureboxPreview.Image = new Bitmap(new MemoryStream(File.ReadAllBytes(previewImageFile)));
 				else
 				{
 					FileSystem.Kill(Form1.appData + "\\ProMod\\preview\\" + image);
@@ -90,6 +93,7 @@ public partial class Form3 : Form
 				{
 					// The slider value is a percentage, so 75 gives a BASS volume of 0.75.
 					var trackGainValue = (float)(My.MyProject.Forms.Form2.trackGain.Value / 100.0);
+					Bass.BASS_StreamFree(streamPreview);
 					streamPreview = Bass.BASS_StreamCreateFile(previewAudioFile, 0L, 0L, BASSFlag.BASS_DEFAULT);
 					Bass.BASS_ChannelSetAttribute(streamPreview, BASSAttribute.BASS_ATTRIB_VOL, trackGainValue);
 					if (streamPreview != 0)
@@ -100,20 +104,22 @@ public partial class Form3 : Form
 				else
 				{
 					FileSystem.Kill(Form1.appData + "\\ProMod\\preview\\" + audio);
-					pictureboxPreview.Image = Resources.loading;
+					// A picture given with the sound is already shown or loading; it stays.
+					if (previewImageFile == null) pictureboxPreview.Image = Resources.loading;
 					queue.Enqueue(previewURL + audio);
 					previewAudio = true;
 				}
 			}
 			else
 			{
-				pictureboxPreview.Image = Resources.loading;
+				if (previewImageFile == null) pictureboxPreview.Image = Resources.loading;
 				queue.Enqueue(previewURL + audio);
 				previewAudio = true;
 			}
 		}
 
-		// Downloads run one at a time; each completion starts the next queued one.
+		// Downloads run one at a time; while one is busy, even a cancelled one, its completion starts
+		// the next queued one.
 		ContinueDownload();
 	}
 
@@ -146,7 +152,7 @@ public partial class Form3 : Form
 
 	public void ContinueDownload()
 	{
-		if (queue.Count > 0)
+		if (queue.Count > 0 && !previewWC.IsBusy)
 		{
 			string text = Conversions.ToString(queue.Dequeue());
 			previewWC.DownloadFileAsync(new Uri(text),
@@ -163,12 +169,13 @@ public partial class Form3 : Form
 			{
 				// The flags mark queued files. The exists check skips a file whose own download
 				// has not finished yet.
-				if (previewImage) if (File.Exists(previewImageFile)) pictureboxPreview.Image = new Bitmap(previewImageFile);
+				if (previewImage) if (File.Exists(previewImageFile)) pictureboxPreview.Image = new Bitmap(new MemoryStream(File.ReadAllBytes(previewImageFile)));
 
 				if (previewAudio)
 					if (File.Exists(previewAudioFile))
 					{
 						var trackGainValue = (float)(My.MyProject.Forms.Form2.trackGain.Value / 100.0);
+						Bass.BASS_StreamFree(streamPreview);
 						streamPreview = Bass.BASS_StreamCreateFile(previewAudioFile, 0L, 0L, BASSFlag.BASS_DEFAULT);
 						Bass.BASS_ChannelSetAttribute(streamPreview, BASSAttribute.BASS_ATTRIB_VOL, trackGainValue);
 						if (streamPreview != 0)

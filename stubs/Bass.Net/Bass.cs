@@ -1,6 +1,6 @@
 // Stand-in for the sound library that the preview plays its audio through. It makes no sound and
-// talks to no device: it opens the file it is given, keeps the volume set on each stream it made,
-// and prints one line to standard output for each stream it plays.
+// talks to no device: it opens the file it is given, keeps the volume set on each stream it made
+// until the stream is freed, and prints one line to standard output for each stream it plays.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,6 +27,7 @@ namespace Un4seen.Bass
     {
         private static readonly Dictionary<int, string> files = new Dictionary<int, string>();
         private static readonly Dictionary<int, float> volumes = new Dictionary<int, float>();
+        private static int lastHandle;
 
         public static bool BASS_Init(int device, int freq, BASSInit flags, IntPtr win, object clsid)
         {
@@ -47,10 +48,20 @@ namespace Un4seen.Bass
 
             lock (files)
             {
-                int handle = files.Count + 1;
+                int handle = ++lastHandle;
                 files[handle] = file;
                 volumes[handle] = 1f;
                 return handle;
+            }
+        }
+
+        /// <summary>Frees the stream; false for a handle it did not make or has freed.</summary>
+        public static bool BASS_StreamFree(int handle)
+        {
+            lock (files)
+            {
+                volumes.Remove(handle);
+                return files.Remove(handle);
             }
         }
 

@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using ProMod.My;
+using Un4seen.Bass;
 using Xunit;
 
 namespace ProMod.Tests
@@ -17,6 +18,7 @@ namespace ProMod.Tests
         private readonly HttpListener server = new HttpListener();
         private readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
         private readonly List<string> requests = new List<string>();
+        private readonly ManualResetEventSlim slow = new ManualResetEventSlim();
         private readonly StringWriter output = new StringWriter();
         private readonly TextWriter console = Console.Out;
 
@@ -29,6 +31,7 @@ namespace ProMod.Tests
                 files["/shot.png"] = stream.ToArray();
             }
             files["/sound.wav"] = new byte[] { 1, 2, 3, 4, 5, 6, 7 };
+            files["/slow.png"] = files["/sound.wav"];
 
             var port = new TcpListener(IPAddress.Loopback, 0);
             port.Start();
@@ -57,13 +60,19 @@ namespace ProMod.Tests
                 catch (Exception) { return; }
                 string path = context.Request.Url.AbsolutePath;
                 lock (requests) requests.Add(context.Request.HttpMethod + " " + path);
-                if (files.TryGetValue(path, out byte[] body))
+                // slow.png is answered only once the test lets it, to whoever still waits.
+                if (path == "/slow.png") slow.Wait(10000);
+                try
                 {
-                    context.Response.ContentLength64 = body.Length;
-                    if (context.Request.HttpMethod == "GET") context.Response.OutputStream.Write(body, 0, body.Length);
+                    if (files.TryGetValue(path, out byte[] body))
+                    {
+                        context.Response.ContentLength64 = body.Length;
+                        if (context.Request.HttpMethod == "GET") context.Response.OutputStream.Write(body, 0, body.Length);
+                    }
+                    else context.Response.StatusCode = 404;
+                    context.Response.Close();
                 }
-                else context.Response.StatusCode = 404;
-                context.Response.Close();
+                catch (Exception) { }
             }
         }
 
@@ -101,11 +110,14 @@ namespace ProMod.Tests
 
                 requests.Clear();
                 form.pictureboxPreview.Image = null;
-                form.streamPreview = 0;
+                int first = form.streamPreview;
                 Preview("shot.png", "sound.wav");
                 Assert.Equal(new[] { "HEAD /shot.png", "HEAD /sound.wav" }, Requests());
                 Assert.Equal(new Size(3, 2), form.pictureboxPreview.Image.Size);
                 Assert.NotEqual(0, form.streamPreview);
+                Assert.NotEqual(first, form.streamPreview);
+                // The first preview's sound is freed, so it no longer plays beside the new one.
+                Assert.False(Bass.BASS_ChannelPlay(first, false));
                 form.Hide();
             });
         }
@@ -144,6 +156,38 @@ namespace ProMod.Tests
                 Assert.Equal(new[] { "HEAD /shot.png", "GET /shot.png" }, Requests());
                 Assert.Equal(files["/shot.png"], File.ReadAllBytes(Cached("shot.png")));
                 Assert.Null(Form3.previewAudioFile);
+                Assert.Empty(output.ToString());
+                form.Hide();
+            });
+        }
+
+        [Fact]
+        public void CachedImageStaysWhileTheSoundIsFetched()
+        {
+            Run(() =>
+            {
+                Fresh(() => MyProject.Forms.Form1);
+                File.WriteAllBytes(Cached("shot.png"), files["/shot.png"]);
+                Form3 form = Preview("shot.png", "sound.wav");
+                Pump(() => output.ToString().Contains("BASS_ChannelPlay"));
+                Assert.Equal(new[] { "HEAD /shot.png", "GET /sound.wav" }, Requests());
+                Assert.Equal(new Size(3, 2), form.pictureboxPreview.Image.Size);
+                form.Hide();
+            });
+        }
+
+        [Fact]
+        public void AnotherPreviewCancelsTheRunningDownloadAndItsQueue()
+        {
+            Run(() =>
+            {
+                Fresh(() => MyProject.Forms.Form1);
+                Form3 form = Preview("slow.png", "sound.wav");
+                Pump(() => Requests().Length == 1);
+                Preview("shot.png", "");
+                slow.Set();
+                Pump(() => form.pictureboxPreview.Image?.Size == new Size(3, 2));
+                Assert.Equal(new[] { "GET /slow.png", "GET /shot.png" }, Requests());
                 Assert.Empty(output.ToString());
                 form.Hide();
             });
