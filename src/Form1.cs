@@ -32,8 +32,7 @@ namespace ProMod
 
             string wotPath = mod_wot_path.Get_WOT_Path("WGC");
             if (wotPath == WotNotFound) wotPath = mod_wot_path.Get_WOT_Path("REGISTRY");
-            // REGISTRY gives no text at all when the registry holds no value.
-            lblWotPath.Value2 = string.IsNullOrEmpty(wotPath) ? WotNotFound : wotPath;
+            lblWotPath.Value2 = wotPath;
         }
 
         private void cmdAbout_Click(object sender, EventArgs e)

@@ -28,7 +28,8 @@ namespace ProMod
                 if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Wargaming.net\GameCenter for Steam\wgc.exe") == true)
                 {
                     WGC_TYPE = "GameCenter for Steam";
-                    path = File.ReadAllText(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Wargaming.net\" + WGC_TYPE + @"\data\wgc_path.dat");
+                    if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Wargaming.net\" + WGC_TYPE + @"\data\wgc_path.dat") == true)
+                        path = File.ReadAllText(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Wargaming.net\" + WGC_TYPE + @"\data\wgc_path.dat");
                     if (path is not null)
                     {
                         if (File.Exists(path + @"\preferences.xml") == true)
@@ -62,9 +63,11 @@ namespace ProMod
                 }
                 // This second pass runs even after the Steam pass found a path. If it reads a WOT
                 // element too, it overwrites the result and sets the platform back to "WGC", so
-                // the last file read decides both values.
+                // the last file read decides both values. Without its own path file it reads
+                // nothing.
                 if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Wargaming.net\" + WGC_TYPE + @"\data\wgc_path.dat") == true)
                     path = File.ReadAllText(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Wargaming.net\" + WGC_TYPE + @"\data\wgc_path.dat");
+                else path = null;
                 if (path is not null)
                 {
                     if (File.Exists(path + @"\preferences.xml") == true)
@@ -103,7 +106,8 @@ namespace ProMod
                 Path = Strings.Replace(Conversions.ToString(Path), @"\WorldOfTanks.exe", @"", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
                 Path = Strings.Replace(Conversions.ToString(Path), @"\win32", @"", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
                 Path = Strings.Replace(Conversions.ToString(Path), @"\win64", @"", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
-                wOT_PATH = Conversions.ToString(Path);
+                // With no registry value the text stays empty, and the fallback message is kept.
+                if (Strings.Len(Conversions.ToString(Path)) > 0) wOT_PATH = Conversions.ToString(Path);
             }
 
             return wOT_PATH;

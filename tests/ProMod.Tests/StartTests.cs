@@ -99,7 +99,9 @@ namespace ProMod.Tests
             launcherFiles.Add(wargaming + @"GameCenter for Steam\wgc.exe");
             File.WriteAllText(wargaming + @"GameCenter for Steam\wgc.exe", "");
             Launcher("GameCenter for Steam", @"E:\Steam\World_of_Tanks");
+            Form1.WOTPLATFORM = null;
             Assert.Equal(@"E:\Steam\World_of_Tanks", mod_wot_path.Get_WOT_Path("WGC"));
+            Assert.Equal("STEAM", Form1.WOTPLATFORM);
         }
 
         [Fact]
@@ -110,9 +112,14 @@ namespace ProMod.Tests
         }
 
         [Fact]
-        public void UnknownModeAndMissingLauncherGiveTheNotFoundText()
+        public void UnknownModeAndMissingFilesGiveTheNotFoundText()
         {
             Assert.Equal(NotFound, mod_wot_path.Get_WOT_Path("STEAM"));
+            Assert.Equal(NotFound, mod_wot_path.Get_WOT_Path("WGC"));
+            Assert.Equal(NotFound, mod_wot_path.Get_WOT_Path("REGISTRY"));
+            // The Steam launcher without its path file.
+            launcherFiles.Add(wargaming + @"GameCenter for Steam\wgc.exe");
+            File.WriteAllText(wargaming + @"GameCenter for Steam\wgc.exe", "");
             Assert.Equal(NotFound, mod_wot_path.Get_WOT_Path("WGC"));
         }
     }
